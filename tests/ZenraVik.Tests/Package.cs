@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+// Form1 reads its package from the program's folder, which every test shares.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZenraVik.Tests
+{
+    /// <summary>
+    /// A driver package laid out beside the program (here the test's own folder), removed again
+    /// when the test ends.
+    /// </summary>
+    sealed class Package : IDisposable
+    {
+        public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
+
+        public Package(bool eula, params string[] infs)
+        {
+            Dispose();
+            foreach (string inf in infs)
+            {
+                File.WriteAllText(Path.Combine(Folder, inf), "[Version]\r\nSignature=\"$Windows NT$\"\r\nClass=Monitor\r\n");
+            }
+            if (eula)
+            {
+                File.WriteAllText(Path.Combine(Folder, "EULA.txt"), "Test license terms");
+            }
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in Directory.GetFiles(Folder, "*.inf").Concat(Directory.GetFiles(Folder, "EULA.txt")))
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
