@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Text;
 using System.IO;
@@ -12,7 +13,8 @@ namespace ZenraVik
     /// <summary>
     /// The setup wizard. Its pages are welcome, license, installing and completed; every caption
     /// and text comes from MultiLanguage. The driver packages (*.inf) and the EULA file ship in
-    /// the program's own folder.
+    /// the program's own folder, and each package is added to the driver store through PnPutil.
+    /// With "/silent" the constructor adds them all and no wizard is shown.
     /// </summary>
     partial class Form1 : Form
     {
@@ -27,6 +29,7 @@ namespace ZenraVik
         private readonly bool eulaFound;
         private readonly Panel[] pages;
         private int page;
+        private bool installed;
 
         public Form1(string arg)
         {
@@ -50,7 +53,6 @@ namespace ZenraVik
             donotacceptRadioButton.Text = language.donotacceptString;
             installingLabel.Text = language.InstallingString;
             setupcompletedLabel.Text = language.SetupcompletedString;
-            resultLabel.Text = language.successfullyString;
             backButton.Text = language.BackString;
             nextButton.Text = language.NextString;
             cancelButton.Text = language.CancelString;
@@ -70,6 +72,10 @@ namespace ZenraVik
             }
 
             ShowPage(0);
+            if (arg.Equals("/silent"))
+            {
+                InstallDrivers();
+            }
         }
 
         /// <summary>
@@ -122,7 +128,7 @@ namespace ZenraVik
             }
             else
             {
-                nextButton.Enabled = true;
+                nextButton.Enabled = installed;
             }
         }
 
@@ -139,6 +145,54 @@ namespace ZenraVik
         private void nextButton_Click(object sender, EventArgs e)
         {
             ShowPage(page + 1);
+            if (page == 2)
+            {
+                installed = InstallDrivers();
+                UpdateNextButton();
+            }
+        }
+
+        /// <summary>
+        /// Adds every driver of the package to the driver store by running PnPutil on it. Returns
+        /// false, having added nothing, when PnPutil is not found under the Windows folder.
+        /// </summary>
+        private bool InstallDrivers()
+        {
+            // A 32-bit process on 64-bit Windows reaches the real System32 only as Sysnative.
+            string system = Environment.Is64BitOperatingSystem && !Environment.Is64BitProcess ? "Sysnative" : "System32";
+            string pnputil = Path.Combine(Environment.GetEnvironmentVariable("windir") ?? "", system, "pnputil.exe");
+            if (!File.Exists(pnputil))
+            {
+                installStatusLabel.Text = language.PnPutilNotFoundString;
+                return false;
+            }
+
+            installProgressBar.Maximum = drivers.Length;
+            string failures = "";
+            foreach (string driver in drivers)
+            {
+                installStatusLabel.Text = Path.GetFileName(driver);
+                installStatusLabel.Refresh();
+                ProcessStartInfo startInfo = new ProcessStartInfo(pnputil, "-a \"" + driver + "\"")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    CreateNoWindow = true
+                };
+                using (Process process = Process.Start(startInfo))
+                {
+                    string output = process.StandardOutput.ReadToEnd();
+                    process.WaitForExit();
+                    if (process.ExitCode != 0)
+                    {
+                        failures += output;
+                    }
+                }
+                installProgressBar.PerformStep();
+                installProgressBar.Refresh();
+            }
+            resultLabel.Text = failures.Length == 0 ? language.successfullyString : failures;
+            return true;
         }
 
         private void closeButton_Click(object sender, EventArgs e)

@@ -1,4 +1,6 @@
+using System;
 using System.Globalization;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -41,13 +43,67 @@ namespace ZenraVik.Tests
 
                 Click(form, "nextButton");
                 Assert.True(Showing(form, "installingPanel"));
+                Assert.Equal(2, Package.Find<ProgressBar>(form, "installProgressBar").Value);
+                Assert.Equal(2, Package.Added().Length);
 
                 Click(form, "nextButton");
                 Assert.True(Showing(form, "completedPanel"));
                 Assert.Equal(new MultiLanguage().SetupcompletedString, Package.Find<Label>(form, "setupcompletedLabel").Text);
+                Assert.Equal(new MultiLanguage().successfullyString, Package.Find<Label>(form, "resultLabel").Text);
 
                 Click(form, "closeButton");
                 Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void SilentAddsEveryDriverWithNoWizard()
+        {
+            using (new Package(false, "monitor-a.inf", "monitor-b.inf"))
+            using (Form1 form = new Form1("/silent"))
+            {
+                Assert.False(form.Visible);
+                string[] added = Package.Added();
+                Assert.Equal(2, added.Length);
+                Assert.Equal(File.ReadAllText(Path.Combine(Package.Folder, "monitor-a.inf")), File.ReadAllText(added[0]));
+            }
+        }
+
+        [Fact]
+        public void InstallStopsWhenPnPutilIsNotFound()
+        {
+            using (new Package(true, "monitor.inf"))
+            {
+                Environment.SetEnvironmentVariable("windir", Path.Combine(Package.Folder, "no-windows"));
+                using (Form1 form = OpenWizard())
+                {
+                    Click(form, "nextButton");
+                    Package.Find<RadioButton>(form, "acceptRadioButton").Checked = true;
+                    Click(form, "nextButton");
+                    Assert.Equal(new MultiLanguage().PnPutilNotFoundString, Package.Find<Label>(form, "installStatusLabel").Text);
+                    Assert.False(Package.Find<Button>(form, "nextButton").Enabled);
+                    Assert.Empty(Package.Added());
+                }
+            }
+        }
+
+        [Fact]
+        public void CompletedPageShowsWhatPnPutilRefused()
+        {
+            using (new Package(true, "monitor.inf"))
+            {
+                File.WriteAllText(Path.Combine(Package.Folder, "broken.inf"), "[Strings]\r\n");
+                using (Form1 form = OpenWizard())
+                {
+                    Click(form, "nextButton");
+                    Package.Find<RadioButton>(form, "acceptRadioButton").Checked = true;
+                    Click(form, "nextButton");
+                    Click(form, "nextButton");
+                    string result = Package.Find<Label>(form, "resultLabel").Text;
+                    Assert.NotEqual(new MultiLanguage().successfullyString, result);
+                    Assert.Contains("broken.inf", result);
+                    Assert.Single(Package.Added());
+                }
             }
         }
 
