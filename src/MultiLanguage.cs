@@ -613,7 +613,7 @@ namespace ZenraVik
         }
 
         /// <summary>
-        /// ClickNextString quotes this caption in most languages. Changing a caption here means
+        /// ClickNextString quotes this caption in every language. Changing a caption here means
         /// changing the matching sentence there as well.
         /// </summary>
         public string NextString
@@ -650,7 +650,7 @@ namespace ZenraVik
                 }
                 else if (ci.Name.StartsWith("pt-BR"))
                 {
-                    Next = "Próximo";
+                    Next = "Avançar";
                 }
                 else if (ci.Name.StartsWith("ru-RU"))
                 {
@@ -743,9 +743,9 @@ namespace ZenraVik
         }
 
         /// <summary>
-        /// The sentence names the Next button by its caption. The quoted word should match
-        /// NextString for the same language, and in most branches it does, for example "次へ" in
-        /// Japanese and "Weiter" in German.
+        /// The sentence names the Next button by its caption. The quoted word matches NextString
+        /// for the same language in every branch, for example "次へ" in Japanese and "Weiter" in
+        /// German.
         /// </summary>
         public string ClickNextString
 
