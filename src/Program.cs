@@ -48,7 +48,7 @@ namespace ZenraVik
                 {
                     // Any first argument other than "/help" (an exact, case-sensitive match) is
                     // passed to the form. No message loop runs.
-                    Form1 frm = new Form1(arg1);
+                    new Form1(arg1);
                     Application.Exit();
                     return;
                 }
